@@ -25,7 +25,7 @@ namespace EditTabModule
         {
             // Clearing first means a repeat call replaces the list rather than appending to it.
             r_Combo.Items.Clear();
-            foreach (System.Windows.Media.FontFamily font in Fonts.SystemFontFamilies)
+            foreach (FontFamily font in Fonts.SystemFontFamilies)
             {
                 RibbonComboBoxItem l_Item = new RibbonComboBoxItem();
                 // Content holds the FontFamily object itself, not its name.
